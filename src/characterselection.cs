@@ -664,7 +664,7 @@ public class characterselection : MonoBehaviour
                 }
                 break;
             case 16:
-                    if (storingvalue.characterJaya_Unlock == "JayaUnclocked")
+                    if (storingvalue.characterJaya_Unlock == "JayaUnlocked")
                     {
                         GameObject.Find("Playbuttton").GetComponent<Button>().enabled = true;
                         lockbar.SetActive(false);
@@ -709,7 +709,7 @@ public class characterselection : MonoBehaviour
                 }
                 break;
             case 17:
-                    if (storingvalue.characterSakti_Unlock == "SaktiUnclocked")
+                    if (storingvalue.characterSakti_Unlock == "SaktiUnlocked")
                     {
                         GameObject.Find("Playbuttton").GetComponent<Button>().enabled = true;
                         lockbar.SetActive(false);
@@ -754,7 +754,7 @@ public class characterselection : MonoBehaviour
                 }
                 break;
             case 18:
-                    if (storingvalue.characterAkahime_Unlock == "AkahimeUnclocked")
+                    if (storingvalue.characterAkahime_Unlock == "AkahimeUnlocked")
                     {
                         GameObject.Find("Playbuttton").GetComponent<Button>().enabled = true;
                         lockbar.SetActive(false);

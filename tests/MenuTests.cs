@@ -202,3 +202,18 @@ public class MenuTests
         Assert.Equal("Menu", new Play(ToStore).Do("key Escape", "frames 1").Scene);
     }
 }
+
+public class UnlockTests
+{
+    [Fact]
+    public void A_fighter_bought_in_the_store_is_open_in_characterselection()
+    {
+        var play = new Play(MenuTests.ToStore).Do("click previouscharacter", "frames 1", "click previouscharacter", "frames 1", "click previouscharacter", "frames 2");
+        Assert.True(Play.Shown("Jaya"));
+        play.Do("click upgradecharacterBUY", "click confirmcharacterBUY", "frames 1", "click gotomenu", "frames 2", "click gotocharacterselection", "frames 4");
+        for (int i = 0; i < 3; i++) play.Do("click previouscharacter", "frames 2");
+        Assert.True(Play.Shown("Jaya"));
+        Assert.False(Play.Shown("lockbar"));
+        Assert.True(Play.Get<Button>("Playbuttton").enabled);
+    }
+}
