@@ -27,6 +27,7 @@ public class Play
         PlayerPrefs.DeleteAll();
         Time.timeScale = 1f;
         host = new Host(Output);
+        Engine.Log = TextWriter.Null;
         Do(commands);
     }
 
@@ -42,6 +43,14 @@ public class Play
     }
 
     public string Scene => Engine.SceneName;
+
+    /// <summary>Runs frames one at a time until the condition holds, at most <paramref name="limit"/>.</summary>
+    public Play Until(Func<bool> condition, int limit = 20000)
+    {
+        for (int i = 0; i < limit && !condition(); i++) Do("frames 1");
+        Assert.True(condition());
+        return this;
+    }
 
     public static GameObject Object(string name) => Engine.Objects.First(o => o.name == name);
 

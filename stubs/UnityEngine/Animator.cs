@@ -10,7 +10,7 @@ namespace UnityEngine
     {
         internal readonly string defaultState;
         internal readonly Dictionary<string, (string tag, float length, string next)> states = new Dictionary<string, (string, float, string)>();
-        internal readonly List<(string from, string parameter, object value, string to)> transitions = new List<(string, string, object, string)>();
+        internal readonly List<(string[] from, string parameter, object value, string to)> transitions = new List<(string[], string, object, string)>();
 
         public AnimatorController(string defaultState) => this.defaultState = defaultState;
 
@@ -20,9 +20,9 @@ namespace UnityEngine
             return this;
         }
 
-        /// <summary>Goes to state <paramref name="to"/> while parameter equals value, from state
-        /// <paramref name="from"/>, or from any other state when from is null.</summary>
-        public AnimatorController When(string parameter, object value, string to, string from = null)
+        /// <summary>Goes to state <paramref name="to"/> while parameter equals value, from the
+        /// states named in <paramref name="from"/>, or from any other state when none is named.</summary>
+        public AnimatorController When(string parameter, object value, string to, params string[] from)
         {
             transitions.Add((from, parameter, value, to));
             return this;
@@ -71,7 +71,7 @@ namespace UnityEngine
             timeInState += deltaTime;
             string current = CurrentState;
             foreach (var t in controller.transitions)
-                if ((t.from == null || t.from == current) && t.to != current
+                if ((t.from.Length == 0 || System.Array.IndexOf(t.from, current) >= 0) && t.to != current
                     && parameters.TryGetValue(t.parameter, out object v) && v.Equals(t.value))
                 {
                     Go(t.to);

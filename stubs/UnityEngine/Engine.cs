@@ -17,6 +17,8 @@ namespace UnityEngine
         public static Action<string> SceneLoaded;
         /// <summary>Where the engine prints what it would show or play: a URL opened, a sound, quit.</summary>
         public static System.IO.TextWriter Output = Console.Out;
+        /// <summary>The engine's log: Debug.Log and script errors.</summary>
+        public static System.IO.TextWriter Log = Console.Error;
 
         public static string SceneName { get; private set; }
         public static List<GameObject> Objects { get; private set; } = new List<GameObject>();
@@ -120,7 +122,7 @@ namespace UnityEngine
         static void LogError(Exception e)
         {
             Errors.Add(e);
-            Console.Error.WriteLine(e);
+            Log.WriteLine(e);
         }
 
         internal static void Add(GameObject go) => Objects.Add(go);

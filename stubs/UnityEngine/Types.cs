@@ -83,7 +83,7 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static void Log(object message) => Console.Error.WriteLine(message);
+        public static void Log(object message) => Engine.Log.WriteLine(message);
     }
 
     public static class Application
