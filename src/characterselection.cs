@@ -515,7 +515,7 @@ public class characterselection : MonoBehaviour
                 characters[17].SetActive(false);
                 attackbar.fillAmount = storingvalue.GrennOrc_attack;
                 healthbar.fillAmount = storingvalue.GrennOrc_health;
-                defencebar.fillAmount = storingvalue.GrennOrc_health;
+                defencebar.fillAmount = storingvalue.GrennOrc_defence;
                 for (int ft = 0; ft < characternamescene.Length; ft++)
                 {
                     if(ft == 8)

@@ -109,6 +109,10 @@ public class MenuTests
         Assert.False(Play.Shown("lockbar"));
         Assert.True(Play.Get<Button>("Playbuttton").enabled);
 
+        for (int i = 0; i < 5; i++) play.Do("click nextcharacter", "frames 1");
+        Assert.True(Play.Shown("OrcGreen"));
+        Assert.Equal((0.6f, 0.7f, 0.9f), (Play.Get<Image>("attackbar").fillAmount, Play.Get<Image>("healthbar").fillAmount, Play.Get<Image>("defencebar").fillAmount));
+
         foreach (var (button, scene) in new[] { ("gotolevelselection", "levelselection"), ("gotostore", "LoadingStore"), ("gotomenu", "Menu") })
             Assert.Equal(scene, new Play(ToCharacterselection).Do("click " + button, "frames 1").Scene);
         Assert.Equal("Menu", new Play(ToCharacterselection).Do("key Escape", "frames 1").Scene);

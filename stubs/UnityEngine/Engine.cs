@@ -140,12 +140,6 @@ namespace UnityEngine
             foreach (GameObject child in Objects.FindAll(o => o.transform.parent == go.transform)) Activate(child);
         }
 
-        internal static void Wake(Component c)
-        {
-            Call(c, "Awake");
-            Call(c, "OnEnable");
-        }
-
         internal static void DestroyAfter(GameObject go, float t)
         {
             if (t <= 0) Remove(go);

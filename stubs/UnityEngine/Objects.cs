@@ -11,18 +11,9 @@ namespace UnityEngine
     {
         public virtual string name { get; set; }
 
-        public static T Instantiate<T>(T original) where T : Object
-        {
-            GameObject source = original as GameObject ?? (original as Component)?.gameObject;
-            GameObject copy = source.Clone();
-            return original is GameObject ? copy as T : copy.GetComponent(original.GetType()) as T;
-        }
+        public static T Instantiate<T>(T original) where T : Object => (original as GameObject).Clone() as T;
 
-        public static void Destroy(Object obj, float t = 0f)
-        {
-            GameObject go = obj as GameObject ?? (obj as Component)?.gameObject;
-            if (go != null) Engine.DestroyAfter(go, t);
-        }
+        public static void Destroy(Object obj, float t = 0f) => Engine.DestroyAfter((GameObject)obj, t);
 
         public override string ToString() => name;
     }
@@ -49,7 +40,6 @@ namespace UnityEngine
             T component = new T();
             component.gameObject = this;
             components.Add(component);
-            if (awoken && activeSelf) Engine.Wake(component);
             return component;
         }
 
@@ -110,7 +100,6 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
         public Transform transform => gameObject.transform;
-        public override string name { get => gameObject.name; set => gameObject.name = value; }
         public T GetComponent<T>() where T : class => gameObject.GetComponent<T>();
 
         /// <summary>Called on a copy made by Instantiate, to copy state that must not be shared.</summary>
