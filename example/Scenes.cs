@@ -67,16 +67,23 @@ public static class Scenes
         Set(store, "characternamescene", Objects(Fighters.Select((f, i) => "fightername " + i)));
         Fill(store, "attackbar", "healthbar", "defencebar", "lockbar", "totalcoin", "upgradehealth_pricetext", "upgradeAttack_pricetext",
             "upgradedefence_pricetext", "upgradecharacter_pricetext", "buycharacterbutton", "upgrade_healthbutton", "upgrade_Attackbutton",
-            "upgrade_defencebutton", "buycharacterpopup", "cancel_buycharacterpopup", "confirm_buycharacterpopup", "buypoupcharacterpricetext",
-            "notenoughmoneypopup", "healthupgradebutton", "attackupgradebutton", "defenceupgradebutton", "nomoneyfoupgradecharcter_popup",
+            "upgrade_defencebutton", "buycharacterpopup", "notenoughmoneypopup", "healthupgradebutton", "attackupgradebutton",
+            "defenceupgradebutton", "nomoneyfoupgradecharcter_popup",
             "buygemsnomoney_popup", "totalwhitestone", "totalbluestone", "totalyellowstone");
-        Under("buycharacterpopup", "cancel_buycharacterpopup", "confirm_buycharacterpopup", "buypoupcharacterpricetext");
+        FillUnder("buycharacterpopup", store, "cancel_buycharacterpopup", "confirm_buycharacterpopup", "buypoupcharacterpricetext");
     }
 
     /// <summary>Puts the named objects under a parent, whose active state they then follow.</summary>
     static void Under(string parent, params string[] children)
     {
         foreach (string child in children) Named(child).transform.parent = Named(parent).transform;
+    }
+
+    /// <summary>Fills the named fields, as Fill does, with objects under a parent.</summary>
+    static void FillUnder(string parent, object script, params string[] fields)
+    {
+        Fill(script, fields);
+        Under(parent, fields);
     }
 
     static void Level2()
@@ -94,15 +101,11 @@ public static class Scenes
         Set(manager, "faceofplayer", Faces("Mitra", "Ninjuto", "Aghori", "Durja", "Orc", "AkshraBlack", "Akshra", "Jitantak", "OrcGreen", "Ina", "Kayta", "Guepadra", "kumbhakarna", "Mahishasur", "Om", "Jaya", "Sakti", "Akahime"));
         Set(manager, "faceofEnemy", Faces("Ninjuto", "Mitra", "Aghori", "Durja", "Orc", "Black_Akshara", "Akshara", "Jitantak", "OrcGreen", "Ina", "Kayta", "Guepadra", "kumbhakarna", "Mahishasur", "Om", "Jaya", "Sakti", "Akahime"));
         Fill(manager, "playerface", "Enemyface", "totalcoins", "totalwhitestone", "totalbluestone", "totalyellowstone", "totalnumberofstonetxt");
-        Fill(manager, "currentcoinstext", "currentcoinstext1", "currentwhitestonetext", "currentbluestonetext", "currentyellowstonetext");
-        Under("victorypanel", "currentcoinstext", "currentcoinstext1", "currentwhitestonetext", "currentbluestonetext", "currentyellowstonetext");
+        FillUnder("victorypanel", manager, "currentcoinstext", "currentcoinstext1", "currentwhitestonetext", "currentbluestonetext", "currentyellowstonetext");
         Under("victorypanel", "star 1", "star 2", "star 3");
-        Fill(manager, "totalcoinsdefeat", "totalwhitestonedefeat", "totalbluestonedefeat", "totalyellowstonedefeat", "defeatedcurrentcoins",
-            "defeatedcurrentcoins1", "currentwhitestonetextdefeat", "currentbluestonetextdefeat", "currentyellowstonetextdefeat");
-        Under("defeatpanel", "totalcoinsdefeat", "totalwhitestonedefeat", "totalbluestonedefeat", "totalyellowstonedefeat", "defeatedcurrentcoins",
-            "defeatedcurrentcoins1", "currentwhitestonetextdefeat", "currentbluestonetextdefeat", "currentyellowstonetextdefeat");
-        Fill(manager, "revivecountdowntext", "totalstoneshowathetimeofreviveoption");
-        Under("reviveoffer", "revivecountdowntext", "totalstoneshowathetimeofreviveoption");
+        FillUnder("defeatpanel", manager, "totalcoinsdefeat", "totalwhitestonedefeat", "totalbluestonedefeat", "totalyellowstonedefeat",
+            "defeatedcurrentcoins", "defeatedcurrentcoins1", "currentwhitestonetextdefeat", "currentbluestonetextdefeat", "currentyellowstonetextdefeat");
+        FillUnder("reviveoffer", manager, "revivecountdowntext", "totalstoneshowathetimeofreviveoption");
         new GameObject("rewardpanel") { tag = "TapCrow" };
         new GameObject("playerhealthbar").AddComponent<Image>();
         new GameObject("aihealthbar").AddComponent<Image>();

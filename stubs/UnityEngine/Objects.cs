@@ -9,7 +9,7 @@ namespace UnityEngine
 {
     public class Object
     {
-        public virtual string name { get; set; }
+        public string name { get; set; }
 
         public static T Instantiate<T>(T original) where T : Object => (original as GameObject).Clone() as T;
 
