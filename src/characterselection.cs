@@ -11,7 +11,7 @@ public class characterselection : MonoBehaviour
     [SerializeField] private Image healthbar;
     [SerializeField] private Image defencebar;
 
-    [SerializeField] public static int playercharcater;
+    [SerializeField] public static int playercharcater = 1;
 
     [SerializeField] private GameObject[] characternamescene;
 

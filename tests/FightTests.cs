@@ -143,6 +143,14 @@ public class FightTests
     }
 
     [Fact]
+    public void A_fight_from_the_store_before_any_pick_is_fought_by_the_first_fighter()
+    {
+        var play = new Play(MenuTests.ToStore).Do("click gotolevelselection", "frames 2", "tap 400 250", "frames 260");
+        Assert.Equal("level2", play.Scene);
+        Assert.True(Play.Shown("MitraUser(Clone)") && Play.Shown("MitraAI(Clone)"));
+    }
+
+    [Fact]
     public void The_faces_are_set_from_the_fighters_names()
     {
         Fight(1, "tap 1150 250", () => PlayerPrefs.SetInt("levelunlockednum", 3)).Do("frames 1");
