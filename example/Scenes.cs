@@ -9,7 +9,7 @@ using UnityEngine.UI;
 public static class Scenes
 {
     /// <summary>Player fighters, in the order of characterselection and Store.</summary>
-    public static readonly string[] Fighters = { "Mitra", "Ina", "Ninjuto", "Guepadra", "Aghori", "Kayta", "Akshra", "Orc", "AkshraBlack", "Jitantak", "Durja", "OrcGreen", "kumbhakarna", "Mahishasur", "Om", "Jaya", "Sakti", "Akahime" };
+    public static readonly string[] Fighters = { "Mitra", "Ina", "Ninjuto", "Guepadra", "Kayta", "Aghori", "Akshra", "Orc", "AkshraBlack", "Jitantak", "Durja", "OrcGreen", "kumbhakarna", "Mahishasur", "Om", "Jaya", "Sakti", "Akahime" };
 
     /// <summary>Opponents, in the order of levelselection.enemycharacter and Gamemanager's rewards.</summary>
     public static readonly string[] Opponents = { "Mitra", "Ninjuto", "Aghori", "Orc", "Kayta", "Durja", "Akshara", "Ina", "Black_Akshara", "Guepadra", "OrcGreen", "Jitantak", "kumbhakarna", "Mahishasur", "Om", "Jaya", "Sakti", "Akahime" };

@@ -1726,11 +1726,11 @@ public class Store : MonoBehaviour {
 	        }
 	        else if (playercounter == 5)
 	        {
-	            PlayerPrefs.SetFloat("Aghori_health", storingvalue.Aghori_health + 0.1f);
+	            PlayerPrefs.SetFloat("katya_health", storingvalue.katya_health + 0.1f);
 	        }
 	        else if (playercounter == 6)
 	        {
-	            PlayerPrefs.SetFloat("katya_health", storingvalue.katya_health + 0.1f);
+	            PlayerPrefs.SetFloat("Aghori_health", storingvalue.Aghori_health + 0.1f);
 	        }
 	        else if (playercounter == 7)
 	        {
@@ -1812,11 +1812,11 @@ public class Store : MonoBehaviour {
 	        }
 	        else if (playercounter == 5)
 	        {
-	            PlayerPrefs.SetFloat("Aghori_attack", storingvalue.Aghori_attack + 0.1f);
+	            PlayerPrefs.SetFloat("katya_attack", storingvalue.katya_attack + 0.1f);
 	        }
 	        else if (playercounter == 6)
 	        {
-	            PlayerPrefs.SetFloat("katya_attack", storingvalue.katya_attack + 0.1f);
+	            PlayerPrefs.SetFloat("Aghori_attack", storingvalue.Aghori_attack + 0.1f);
 	        }
 	        else if (playercounter == 7)
 	        {
@@ -1898,11 +1898,11 @@ public class Store : MonoBehaviour {
 	        }
 	        else if (playercounter == 5)
 	        {
-	            PlayerPrefs.SetFloat("Aghori_defence", storingvalue.Aghori_defence + 0.1f);
+	            PlayerPrefs.SetFloat("katya_defence", storingvalue.katya_defence + 0.1f);
 	        }
 	        else if (playercounter == 6)
 	        {
-	            PlayerPrefs.SetFloat("katya_defence", storingvalue.katya_defence + 0.1f);
+	            PlayerPrefs.SetFloat("Aghori_defence", storingvalue.Aghori_defence + 0.1f);
 	        }
 	        else if (playercounter == 7)
 	        {

@@ -153,8 +153,9 @@ public class FightTests
     [Fact]
     public void The_faces_are_set_from_the_fighters_names()
     {
-        Fight(1, "tap 1150 250", () => PlayerPrefs.SetInt("levelunlockednum", 3)).Do("frames 1");
-        Assert.Equal("Ina face", Play.Get<Image>("playerface").sprite.name);
+        Fight(4, "tap 1150 250", () => PlayerPrefs.SetInt("levelunlockednum", 3)).Do("frames 1");
+        Assert.True(Play.Shown("KaytaUser(Clone)"));
+        Assert.Equal("Kayta face", Play.Get<Image>("playerface").sprite.name);
         Assert.Equal("Orc face", Play.Get<Image>("Enemyface").sprite.name);
     }
 

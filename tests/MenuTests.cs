@@ -162,6 +162,12 @@ public class MenuTests
         Assert.Equal("47000", Play.Get<Text>("totalcoin").text);
         play.Do("click previouscharacter", "click previouscharacter", "frames 2");
         Assert.True(Play.Shown("Akahime"));
+
+        play = new Play(ToStore);
+        for (int i = 0; i < 4; i++) play.Do("click nextcharacter", "frames 1");
+        Assert.True(Play.Shown("Kayta"));
+        play.Do("click upgradehealth", "frames 2");
+        Assert.Equal(0.5f, Play.Get<Image>("healthbar").fillAmount, 4);
     }
 
     [Fact]
