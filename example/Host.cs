@@ -55,9 +55,16 @@ public class Host
     }
 
     /// <summary>What a UI button does: calls the public no-argument method of that name on the
-    /// scene's script that has it, active objects first.</summary>
+    /// scene's script that has it, active objects first. Where the scene has buttons for that
+    /// method, only while one of them is shown and enabled.</summary>
     void Click(string method)
     {
+        var buttons = Engine.Objects.SelectMany(o => o.Components.OfType<Button>()).Where(b => b.onClick == method).ToList();
+        if (buttons.Count > 0 && !buttons.Any(b => b.enabled && b.gameObject.activeInHierarchy))
+        {
+            output.WriteLine($"the button for {method} is " + (buttons.Any(b => b.gameObject.activeInHierarchy) ? "disabled" : "hidden"));
+            return;
+        }
         foreach (GameObject go in Engine.Objects.OrderBy(o => !o.activeInHierarchy))
             foreach (Component c in go.Components)
             {

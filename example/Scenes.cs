@@ -47,7 +47,7 @@ public static class Scenes
         Set(picker, "characters", Objects(Fighters));
         Set(picker, "characternamescene", Objects(Fighters.Select((f, i) => "fightername " + i)));
         Fill(picker, "attackbar", "healthbar", "defencebar", "lockbar");
-        new GameObject("Playbuttton").AddComponent<Button>();
+        new GameObject("Playbuttton").AddComponent<Button>().onClick = "gotolevelselection";
     }
 
     static void Levelselection()
@@ -66,11 +66,29 @@ public static class Scenes
         Set(store, "characters", Objects(Fighters));
         Set(store, "characternamescene", Objects(Fighters.Select((f, i) => "fightername " + i)));
         Fill(store, "attackbar", "healthbar", "defencebar", "lockbar", "totalcoin", "upgradehealth_pricetext", "upgradeAttack_pricetext",
-            "upgradedefence_pricetext", "upgradecharacter_pricetext", "buycharacterbutton", "upgrade_healthbutton", "upgrade_Attackbutton",
-            "upgrade_defencebutton", "buycharacterpopup", "notenoughmoneypopup", "healthupgradebutton", "attackupgradebutton",
-            "defenceupgradebutton", "nomoneyfoupgradecharcter_popup",
+            "upgradedefence_pricetext", "upgradecharacter_pricetext", "buycharacterbutton", "buycharacterpopup", "notenoughmoneypopup",
+            "healthupgradebutton", "attackupgradebutton", "defenceupgradebutton", "nomoneyfoupgradecharcter_popup",
             "buygemsnomoney_popup", "totalwhitestone", "totalbluestone", "totalyellowstone");
         FillUnder("buycharacterpopup", store, "cancel_buycharacterpopup", "confirm_buycharacterpopup", "buypoupcharacterpricetext");
+        FillUnder("healthupgradebutton", store, "upgrade_healthbutton");
+        FillUnder("attackupgradebutton", store, "upgrade_Attackbutton");
+        FillUnder("defenceupgradebutton", store, "upgrade_defencebutton");
+        Wire(("upgrade_healthbutton", "upgradehealth", null), ("upgrade_Attackbutton", "upgrade_attack", null), ("upgrade_defencebutton", "upgrade_defence", null),
+            ("buycharacterbutton", "upgradecharacterBUY", null), ("cancel_buycharacterpopup", "cancelcharacterBUY", null), ("confirm_buycharacterpopup", "confirmcharacterBUY", null),
+            ("whitegemsbutton", "buywhitegems", "gemshop"), ("bluegemsbutton", "buybluegems", "gemshop"), ("yellowgemsbutton", "buyyellowgems", "gemshop"));
+    }
+
+    /// <summary>Gives each named object a button that calls the handler, as a scene file wires
+    /// its onClick; an object the scene lacks is made under the parent.</summary>
+    static void Wire(params (string name, string handler, string parent)[] buttons)
+    {
+        foreach (var (name, handler, parent) in buttons)
+        {
+            GameObject go = Named(name) ?? new GameObject(name) { transform = { parent = Named(parent).transform } };
+            Button button = go.GetComponent<Button>();
+            if (button == null || button.onClick != null) button = go.AddComponent<Button>();
+            button.onClick = handler;
+        }
     }
 
     /// <summary>Puts the named objects under a parent, whose active state they then follow.</summary>
@@ -106,6 +124,9 @@ public static class Scenes
         FillUnder("defeatpanel", manager, "totalcoinsdefeat", "totalwhitestonedefeat", "totalbluestonedefeat", "totalyellowstonedefeat",
             "defeatedcurrentcoins", "defeatedcurrentcoins1", "currentwhitestonetextdefeat", "currentbluestonetextdefeat", "currentyellowstonetextdefeat");
         FillUnder("reviveoffer", manager, "revivecountdowntext", "totalstoneshowathetimeofreviveoption");
+        Wire(("attack1button", "attack1", null), ("attack2button", "attack2", null), ("blockbutton", "blockdown", null), ("blockbutton", "blockup", null),
+            ("pausebutton", "gotopause", null), ("resumebutton", "gotoresume", "pausepanel"),
+            ("Againplaybutton", "Againplay", "reviveoffer"), ("cpmpletediebutton", "cpmpletedie", "reviveoffer"));
         new GameObject("rewardpanel") { tag = "TapCrow" };
         new GameObject("playerhealthbar").AddComponent<Image>();
         new GameObject("aihealthbar").AddComponent<Image>();

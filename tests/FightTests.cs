@@ -220,7 +220,7 @@ public class FightTests
     [Fact]
     public void Giving_up_saves_the_coins_once_and_exit_goes_back()
     {
-        var play = Lost().Do("click cpmpletedie", "frames 1", "click cpmpletedie", "frames 1");
+        var play = Lost().Do("click cpmpletedie", "frames 1");
         Assert.True(Play.Shown("defeatbuttons"));
         Assert.Equal(100, PlayerPrefs.GetInt("totalcoin"));
         Assert.Equal("Loadingcharacterselection", play.Do("click Exitgame", "frames 1").Scene);
@@ -254,6 +254,26 @@ public class FightTests
             Lost(Stones(white, blue, yellow)).Do("click Againplay");
             Assert.Equal(after, SavedStones());
         }
+    }
+
+    [Fact]
+    public void A_hidden_or_disabled_button_does_nothing()
+    {
+        var play = new Play(MenuTests.ToCharacterselection);
+        for (int i = 0; i < 6; i++) play.Do("click nextcharacter", "frames 1");
+        play.Do("click gotolevelselection", "frames 1");
+        Assert.Equal("Characterselection", play.Scene);
+        Assert.Contains("the button for gotolevelselection is disabled", play.Output.ToString());
+
+        play = new Play(MenuTests.ToStore);
+        for (int i = 0; i < 6; i++) play.Do("click nextcharacter", "frames 1");
+        float health = PlayerPrefs.GetFloat("Akshya_health");
+        play.Do("click upgradehealth", "frames 1");
+        Assert.Equal((0, health), (PlayerPrefs.GetInt("totalcoin"), PlayerPrefs.GetFloat("Akshya_health")));
+
+        play = Lost(Stones(3, 1, 1)).Until(() => Play.Shown("defeatbuttons")).Do("click Againplay", "frames 1");
+        Assert.Equal((3, 1, 1), SavedStones());
+        Assert.Contains("the button for Againplay is hidden", play.Output.ToString());
     }
 
     [Fact]

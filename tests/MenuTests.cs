@@ -201,7 +201,9 @@ public class MenuTests
     {
         var play = new Play(ToStore);
         PlayerPrefs.SetInt("totalcoin", -100000);
-        play.Do("frames 1", "click upgradehealth", "click buywhitegems", "click upgradecharacterBUY", "frames 1");
+        play.Do("frames 1", "click upgradehealth", "click gotoshop", "frames 1", "click buywhitegems");
+        for (int i = 0; i < 6; i++) play.Do("click nextcharacter", "frames 1");
+        play.Do("click upgradecharacterBUY", "frames 1");
         Assert.True(Play.Shown("nomoneyfoupgradecharcter_popup") && Play.Shown("buygemsnomoney_popup") && Play.Shown("notenoughmoneypopup"));
         Assert.Equal(0.5f, PlayerPrefs.GetFloat("Mitra_health"));
         play.Do("click okayclicktodeactivepopup", "click okayclicktodeactivepopup1", "click okayclick3", "frames 1");

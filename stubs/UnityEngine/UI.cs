@@ -14,7 +14,11 @@ namespace UnityEngine.UI
         public string text = "";
     }
 
-    public class Button : Behaviour { }
+    public class Button : Behaviour
+    {
+        /// <summary>The name of the handler the button calls, as the scene wires it.</summary>
+        public string onClick;
+    }
 }
 
 // The scripts name these namespaces in a using but use nothing in them.
