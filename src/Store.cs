@@ -1429,7 +1429,7 @@ public class Store : MonoBehaviour {
 			    upgradehealth_price = -17000;
 			    upgradeattack_price = -17000;
 			    upgradedefence_price = -15000;
-			    playercharcater = 16;
+			    playercharcater = 17;
 				characters[0].SetActive(false);
 				characters[1].SetActive(false);
 				characters[2].SetActive(false);
@@ -1513,7 +1513,7 @@ public class Store : MonoBehaviour {
 			    upgradehealth_price = -17000;
 			    upgradeattack_price = -17000;
 			    upgradedefence_price = -15000;
-			    playercharcater = 16;
+			    playercharcater = 18;
 				characters[0].SetActive(false);
 				characters[1].SetActive(false);
 				characters[2].SetActive(false);

@@ -152,7 +152,7 @@ public class storingvalue : MonoBehaviour {
 
     void Start () {
 
-        if(Sakti_attack==0)
+        if(PlayerPrefs.GetFloat("Sakti_attack")==0)
         {
             PlayerPrefs.SetFloat("Sakti_health",0.8f);
 
@@ -162,7 +162,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Om_attack == 0)
+        if (PlayerPrefs.GetFloat("Om_attack") == 0)
         {
             PlayerPrefs.SetFloat("Om_health", 0.8f);
 
@@ -172,7 +172,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Jaya_attack == 0)
+        if (PlayerPrefs.GetFloat("Jaya_attack") == 0)
         {
             PlayerPrefs.SetFloat("Jaya_health", 0.8f);
 
@@ -182,7 +182,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (katya_attack == 0)
+        if (PlayerPrefs.GetFloat("katya_attack") == 0)
         {
             PlayerPrefs.SetFloat("katya_health", .4f);
 
@@ -192,7 +192,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (mahishasur_attack == 0)
+        if (PlayerPrefs.GetFloat("mahishasur_attack") == 0)
         {
             PlayerPrefs.SetFloat("mahishasur_health", .8f);
 
@@ -202,7 +202,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Ina_attack == 0)
+        if (PlayerPrefs.GetFloat("Ina_attack") == 0)
         {
             PlayerPrefs.SetFloat("Ina_health",.5f);
 
@@ -212,7 +212,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Mitra_attack == 0)
+        if (PlayerPrefs.GetFloat("Mitra_attack") == 0)
         {
             PlayerPrefs.SetFloat("Mitra_health", .5f);
 
@@ -222,7 +222,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Ninjuto_attack == 0)
+        if (PlayerPrefs.GetFloat("Ninjuto_attack") == 0)
         {
             PlayerPrefs.SetFloat("Ninjuto_health", .4f);
             PlayerPrefs.SetFloat("Ninjuto_attack", .4f);
@@ -231,7 +231,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Orc_attack == 0)
+        if (PlayerPrefs.GetFloat("Orc_attack") == 0)
         {
             PlayerPrefs.SetFloat("Orc_health", .5f);
 
@@ -241,7 +241,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Aghori_attack == 0)
+        if (PlayerPrefs.GetFloat("Aghori_attack") == 0)
         {
             PlayerPrefs.SetFloat("Aghori_health", .4f);
 
@@ -251,7 +251,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (kumbhakarna_attack == 0)
+        if (PlayerPrefs.GetFloat("kumbhakarna_attack") == 0)
         {
             PlayerPrefs.SetFloat("kumbhakarna_health", .8f);
 
@@ -261,7 +261,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Jitantak_attack == 0)
+        if (PlayerPrefs.GetFloat("Jitantak_attack") == 0)
         {
             PlayerPrefs.SetFloat("Jitantak_health", .8f);
 
@@ -271,7 +271,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (GrennOrc_attack == 0)
+        if (PlayerPrefs.GetFloat("GrennOrc_attack") == 0)
         {
             PlayerPrefs.SetFloat("GrennOrc_health", .7f);
 
@@ -281,7 +281,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Guepadra_attack == 0)
+        if (PlayerPrefs.GetFloat("Guepadra_attack") == 0)
         {
             PlayerPrefs.SetFloat("Guepadra_health", .6f);
 
@@ -291,7 +291,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (BalckAkshya_attack == 0)
+        if (PlayerPrefs.GetFloat("BalckAkshya_attack") == 0)
         {
             PlayerPrefs.SetFloat("BalckAkshya_health", .7f);
 
@@ -301,7 +301,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Akshya_attack == 0)
+        if (PlayerPrefs.GetFloat("Akshya_attack") == 0)
         {
             PlayerPrefs.SetFloat("Akshya_health", .5f);
 
@@ -311,7 +311,7 @@ public class storingvalue : MonoBehaviour {
 
         }
 
-        if (Durja_attack == 0)
+        if (PlayerPrefs.GetFloat("Durja_attack") == 0)
         {
             PlayerPrefs.SetFloat("Durja_health", .8f);
 
@@ -320,7 +320,7 @@ public class storingvalue : MonoBehaviour {
             PlayerPrefs.SetFloat("Durja_defence", .7f);
 
         }
-        if (Akahime_attack == 0)
+        if (PlayerPrefs.GetFloat("Akahime_attack") == 0)
         {
             PlayerPrefs.SetFloat("Akahime_health",.8f);
             PlayerPrefs.SetFloat("Akahime_attack", .8f);

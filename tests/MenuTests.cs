@@ -82,6 +82,11 @@ public class MenuTests
         PlayerPrefs.SetFloat("Mitra_attack", 0.8f);
         play.Do(ToCharacterselection);
         Assert.Equal(0.8f, Play.Get<Image>("attackbar").fillAmount);
+
+        new Play(ToStore).Do("click upgradehealth", "frames 1");
+        Play.Relaunch("frames 1");
+        Assert.Equal(0.6f, PlayerPrefs.GetFloat("Mitra_health"), 4);
+        Assert.Equal(0.6f, storingvalue.Mitra_health, 4);
     }
 
     [Fact]
@@ -162,6 +167,9 @@ public class MenuTests
         Assert.Equal("47000", Play.Get<Text>("totalcoin").text);
         play.Do("click previouscharacter", "click previouscharacter", "frames 2");
         Assert.True(Play.Shown("Akahime"));
+        Assert.Equal(18, Store.playercharcater);
+        play.Do("click previouscharacter", "frames 2");
+        Assert.Equal(17, Store.playercharcater);
 
         play = new Play(ToStore);
         for (int i = 0; i < 4; i++) play.Do("click nextcharacter", "frames 1");

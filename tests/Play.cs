@@ -1,5 +1,6 @@
 // Test helper: a new game through the example host, with the process's first state restored
-// (static fields as at start, no saved values), and commands fed as a player types them.
+// (static fields as at start; no saved values, unless relaunched), and commands fed as a player
+// types them.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,10 +22,15 @@ public class Play
     public readonly StringWriter Output = new StringWriter();
     readonly Host host;
 
-    public Play(params string[] commands)
+    public Play(params string[] commands) : this(true, commands) { }
+
+    /// <summary>A later launch of the game: the process's first state again, the saved values kept.</summary>
+    public static Play Relaunch(params string[] commands) => new Play(false, commands);
+
+    Play(bool firstInstall, string[] commands)
     {
         foreach (var (field, value) in firstStatics) field.SetValue(null, value);
-        PlayerPrefs.DeleteAll();
+        if (firstInstall) PlayerPrefs.DeleteAll();
         Time.timeScale = 1f;
         host = new Host(Output);
         Engine.Log = TextWriter.Null;
