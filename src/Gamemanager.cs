@@ -175,7 +175,7 @@ public class Gamemanager : MonoBehaviour
 
 
 
-        if (!iswin)
+        if (!iswin && StartTimer.fightStart)
         {
             timing += Time.deltaTime;
         }

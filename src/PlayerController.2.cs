@@ -967,81 +967,81 @@ public partial class PlayerController : MonoBehaviour
              }
              else if (enemy.gameObject.name == "JayaAI(Clone)")
              {
-                 if (storingvalue.Mitra_attack >= 0.0f && storingvalue.Mitra_attack < 0.5f)
+                 if (storingvalue.Aghori_attack >= 0.0f && storingvalue.Aghori_attack < 0.5f)
                  {
                      AiHealth.AiHealthnum -= 0.00034f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.5f && storingvalue.Mitra_attack < 0.6f)
+                 if (storingvalue.Aghori_attack >= 0.5f && storingvalue.Aghori_attack < 0.6f)
                  {
                      AiHealth.AiHealthnum -= 0.00034f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.6f && storingvalue.Mitra_attack < 0.7f)
+                 if (storingvalue.Aghori_attack >= 0.6f && storingvalue.Aghori_attack < 0.7f)
                  {
                      AiHealth.AiHealthnum -= 0.00037f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.7f && storingvalue.Mitra_attack < 0.8f)
+                 if (storingvalue.Aghori_attack >= 0.7f && storingvalue.Aghori_attack < 0.8f)
                  {
                      AiHealth.AiHealthnum -= 0.00037f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.8f && storingvalue.Mitra_attack < 0.9f)
+                 if (storingvalue.Aghori_attack >= 0.8f && storingvalue.Aghori_attack < 0.9f)
                  {
                      AiHealth.AiHealthnum -= 0.00039f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.9f && storingvalue.Mitra_attack <= 1.5f)
+                 if (storingvalue.Aghori_attack >= 0.9f && storingvalue.Aghori_attack <= 1.5f)
                  {
                      AiHealth.AiHealthnum -= 0.00039f;
                  }
              }
              else if (enemy.gameObject.name == "SaktiAI(Clone)")
              {
-                 if (storingvalue.Mitra_attack >= 0.0f && storingvalue.Mitra_attack < 0.5f)
+                 if (storingvalue.Aghori_attack >= 0.0f && storingvalue.Aghori_attack < 0.5f)
                  {
                      AiHealth.AiHealthnum -= 0.00034f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.5f && storingvalue.Mitra_attack < 0.6f)
+                 if (storingvalue.Aghori_attack >= 0.5f && storingvalue.Aghori_attack < 0.6f)
                  {
                      AiHealth.AiHealthnum -= 0.00034f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.6f && storingvalue.Mitra_attack < 0.7f)
+                 if (storingvalue.Aghori_attack >= 0.6f && storingvalue.Aghori_attack < 0.7f)
                  {
                      AiHealth.AiHealthnum -= 0.00037f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.7f && storingvalue.Mitra_attack < 0.8f)
+                 if (storingvalue.Aghori_attack >= 0.7f && storingvalue.Aghori_attack < 0.8f)
                  {
                      AiHealth.AiHealthnum -= 0.00034f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.8f && storingvalue.Mitra_attack < 0.9f)
+                 if (storingvalue.Aghori_attack >= 0.8f && storingvalue.Aghori_attack < 0.9f)
                  {
                      AiHealth.AiHealthnum -= 0.00035f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.9f && storingvalue.Mitra_attack <= 1.5f)
+                 if (storingvalue.Aghori_attack >= 0.9f && storingvalue.Aghori_attack <= 1.5f)
                  {
                      AiHealth.AiHealthnum -= 0.00039f;
                  }
              }
              else if (enemy.gameObject.name == "AkahimeAI(Clone)")
              {
-                 if (storingvalue.Mitra_attack >= 0.0f && storingvalue.Mitra_attack < 0.5f)
+                 if (storingvalue.Aghori_attack >= 0.0f && storingvalue.Aghori_attack < 0.5f)
                  {
                      AiHealth.AiHealthnum -= 0.00034f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.5f && storingvalue.Mitra_attack < 0.6f)
+                 if (storingvalue.Aghori_attack >= 0.5f && storingvalue.Aghori_attack < 0.6f)
                  {
                      AiHealth.AiHealthnum -= 0.00034f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.6f && storingvalue.Mitra_attack < 0.7f)
+                 if (storingvalue.Aghori_attack >= 0.6f && storingvalue.Aghori_attack < 0.7f)
                  {
                      AiHealth.AiHealthnum -= 0.00037f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.7f && storingvalue.Mitra_attack < 0.8f)
+                 if (storingvalue.Aghori_attack >= 0.7f && storingvalue.Aghori_attack < 0.8f)
                  {
                      AiHealth.AiHealthnum -= 0.00034f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.8f && storingvalue.Mitra_attack < 0.9f)
+                 if (storingvalue.Aghori_attack >= 0.8f && storingvalue.Aghori_attack < 0.9f)
                  {
                      AiHealth.AiHealthnum -= 0.00035f;
                  }
-                 if (storingvalue.Mitra_attack >= 0.9f && storingvalue.Mitra_attack <= 1.5f)
+                 if (storingvalue.Aghori_attack >= 0.9f && storingvalue.Aghori_attack <= 1.5f)
                  {
                      AiHealth.AiHealthnum -= 0.00039f;
                  }

@@ -313,7 +313,7 @@ public partial class PlayerController : MonoBehaviour
             // to those last four.
             if (enemy.gameObject.name == "MitraAI(Clone)" || enemy.gameObject.name == "NinjutoAI(Clone)" || enemy.gameObject.name == "KaytaAI(Clone)" || enemy.gameObject.name == "AghoriAI(Clone)")
             {
-                if (storingvalue.Ninjuto_attack >= 0.4f && storingvalue.Ninjuto_attack < 5.0f)
+                if (storingvalue.Ninjuto_attack >= 0.4f && storingvalue.Ninjuto_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.0025f;
                 }
@@ -346,7 +346,7 @@ public partial class PlayerController : MonoBehaviour
             // the remaining six groups.
             if (enemy.gameObject.name == "OrcAI(Clone)" || enemy.gameObject.name == "DurjaAI(Clone)" || enemy.gameObject.name == "AksharaAI(Clone)" || enemy.gameObject.name == "InaAI(Clone)")
             {
-                if (storingvalue.Ninjuto_attack >= 0.4f && storingvalue.Ninjuto_attack < 5.0f)
+                if (storingvalue.Ninjuto_attack >= 0.4f && storingvalue.Ninjuto_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;
                 }
@@ -377,7 +377,7 @@ public partial class PlayerController : MonoBehaviour
 
             else if (enemy.gameObject.name == "Black_AksharaAI(Clone)" || enemy.gameObject.name == "GuepadraAI(Clone)" || enemy.gameObject.name == "JitantakAI(Clone)" || enemy.gameObject.name == "OrcGreenAI(Clone)")
             {
-                if (storingvalue.Ninjuto_attack >= 0.4f && storingvalue.Ninjuto_attack < 5.0f)
+                if (storingvalue.Ninjuto_attack >= 0.4f && storingvalue.Ninjuto_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00045f;
                 }
@@ -407,7 +407,7 @@ public partial class PlayerController : MonoBehaviour
             }
             else if (enemy.gameObject.name == "kumbhakarnaAI(Clone)" || enemy.gameObject.name == "MahishasurAI(Clone)")
             {
-                if (storingvalue.Ninjuto_attack >= 0.4f && storingvalue.Ninjuto_attack < 5.0f)
+                if (storingvalue.Ninjuto_attack >= 0.4f && storingvalue.Ninjuto_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00037f;
                 }
@@ -957,27 +957,27 @@ public partial class PlayerController : MonoBehaviour
             }
             else if (enemy.gameObject.name == "JayaAI(Clone)")
             {
-                if (storingvalue.Mitra_attack >= 0.0f && storingvalue.Mitra_attack < 0.5f)
+                if (storingvalue.Aghori_attack >= 0.0f && storingvalue.Aghori_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.5f && storingvalue.Mitra_attack < 0.6f)
+                if (storingvalue.Aghori_attack >= 0.5f && storingvalue.Aghori_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.6f && storingvalue.Mitra_attack < 0.7f)
+                if (storingvalue.Aghori_attack >= 0.6f && storingvalue.Aghori_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum -= 0.00037f;
                 }
-                if (storingvalue.Mitra_attack >= 0.7f && storingvalue.Mitra_attack < 0.8f)
+                if (storingvalue.Aghori_attack >= 0.7f && storingvalue.Aghori_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum -= 0.00037f;
                 }
-                if (storingvalue.Mitra_attack >= 0.8f && storingvalue.Mitra_attack < 0.9f)
+                if (storingvalue.Aghori_attack >= 0.8f && storingvalue.Aghori_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;
                 }
-                if (storingvalue.Mitra_attack >= 0.9f && storingvalue.Mitra_attack <= 1.5f)
+                if (storingvalue.Aghori_attack >= 0.9f && storingvalue.Aghori_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;
                 }
@@ -985,54 +985,54 @@ public partial class PlayerController : MonoBehaviour
 
             else if (enemy.gameObject.name == "SaktiAI(Clone)")
             {
-                if (storingvalue.Mitra_attack >= 0.0f && storingvalue.Mitra_attack < 0.5f)
+                if (storingvalue.Aghori_attack >= 0.0f && storingvalue.Aghori_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.5f && storingvalue.Mitra_attack < 0.6f)
+                if (storingvalue.Aghori_attack >= 0.5f && storingvalue.Aghori_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.6f && storingvalue.Mitra_attack < 0.7f)
+                if (storingvalue.Aghori_attack >= 0.6f && storingvalue.Aghori_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum -= 0.00037f;
                 }
-                if (storingvalue.Mitra_attack >= 0.7f && storingvalue.Mitra_attack < 0.8f)
+                if (storingvalue.Aghori_attack >= 0.7f && storingvalue.Aghori_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.8f && storingvalue.Mitra_attack < 0.9f)
+                if (storingvalue.Aghori_attack >= 0.8f && storingvalue.Aghori_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum -= 0.00035f;
                 }
-                if (storingvalue.Mitra_attack >= 0.9f && storingvalue.Mitra_attack <= 1.5f)
+                if (storingvalue.Aghori_attack >= 0.9f && storingvalue.Aghori_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;
                 }
             }
             else if (enemy.gameObject.name == "AkahimeAI(Clone)")
             {
-                if (storingvalue.Mitra_attack >= 0.0f && storingvalue.Mitra_attack < 0.5f)
+                if (storingvalue.Aghori_attack >= 0.0f && storingvalue.Aghori_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.5f && storingvalue.Mitra_attack < 0.6f)
+                if (storingvalue.Aghori_attack >= 0.5f && storingvalue.Aghori_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.6f && storingvalue.Mitra_attack < 0.7f)
+                if (storingvalue.Aghori_attack >= 0.6f && storingvalue.Aghori_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum -= 0.00037f;
                 }
-                if (storingvalue.Mitra_attack >= 0.7f && storingvalue.Mitra_attack < 0.8f)
+                if (storingvalue.Aghori_attack >= 0.7f && storingvalue.Aghori_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.8f && storingvalue.Mitra_attack < 0.9f)
+                if (storingvalue.Aghori_attack >= 0.8f && storingvalue.Aghori_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum -= 0.00035f;
                 }
-                if (storingvalue.Mitra_attack >= 0.9f && storingvalue.Mitra_attack <= 1.5f)
+                if (storingvalue.Aghori_attack >= 0.9f && storingvalue.Aghori_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;
                 }

@@ -327,7 +327,7 @@ public partial class PlayerController : MonoBehaviour
             // first group, each of the six tests subtracts 0.0025.
             if (enemy.gameObject.name == "MitraAI(Clone)" || enemy.gameObject.name == "NinjutoAI(Clone)" || enemy.gameObject.name == "KaytaAI(Clone)" || enemy.gameObject.name == "AghoriAI(Clone)")
             {
-                if (storingvalue.Ninjuto_attack >= 0.4f & storingvalue.Ninjuto_attack < 5f)
+                if (storingvalue.Ninjuto_attack >= 0.4f & storingvalue.Ninjuto_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.0025f;
                 }
@@ -361,7 +361,7 @@ public partial class PlayerController : MonoBehaviour
 
                 // The six tests in this block subtract, in order, 0.00039, 0.00045, 0.0005,
                 // 0.00045, 0.00045 and 0.0005 from AiHealthnum.
-                if (storingvalue.Ninjuto_attack >= 0.4f & storingvalue.Ninjuto_attack < 5f)
+                if (storingvalue.Ninjuto_attack >= 0.4f & storingvalue.Ninjuto_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;
                 }
@@ -391,7 +391,7 @@ public partial class PlayerController : MonoBehaviour
                 // Against the third group the six tests subtract 0.00045, 0.00045, 0.00045,
                 // 0.0004, 0.00045 and 0.0005 in order; only the [0.7,0.8) test uses the lower
                 // 0.0004.
-                if (storingvalue.Ninjuto_attack >= 0.4f & storingvalue.Ninjuto_attack < 5f)
+                if (storingvalue.Ninjuto_attack >= 0.4f & storingvalue.Ninjuto_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00045f;
                 }
@@ -420,7 +420,7 @@ public partial class PlayerController : MonoBehaviour
             {
                 // Against kumbhakarna or Mahishasur, each test subtracts 0.00037 except the closed
                 // [0.9,1.5] test, which subtracts 0.00039.
-                if (storingvalue.Ninjuto_attack >= 0.4f & storingvalue.Ninjuto_attack < 5f)
+                if (storingvalue.Ninjuto_attack >= 0.4f & storingvalue.Ninjuto_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00037f;
                 }
@@ -987,81 +987,81 @@ public partial class PlayerController : MonoBehaviour
             }
             else if (enemy.gameObject.name == "JayaAI(Clone)")
             {
-                if (storingvalue.Mitra_attack >= 0f & storingvalue.Mitra_attack < 0.5f)
+                if (storingvalue.Aghori_attack >= 0f & storingvalue.Aghori_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.5f & storingvalue.Mitra_attack < 0.6f)
+                if (storingvalue.Aghori_attack >= 0.5f & storingvalue.Aghori_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.6f & storingvalue.Mitra_attack < 0.7f)
+                if (storingvalue.Aghori_attack >= 0.6f & storingvalue.Aghori_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum -= 0.00037f;
                 }
-                if (storingvalue.Mitra_attack >= 0.7f & storingvalue.Mitra_attack < 0.8f)
+                if (storingvalue.Aghori_attack >= 0.7f & storingvalue.Aghori_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum -= 0.00037f;
                 }
-                if (storingvalue.Mitra_attack >= 0.8f & storingvalue.Mitra_attack < 0.9f)
+                if (storingvalue.Aghori_attack >= 0.8f & storingvalue.Aghori_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;
                 }
-                if (storingvalue.Mitra_attack >= 0.9f & storingvalue.Mitra_attack <= 1.5f)
+                if (storingvalue.Aghori_attack >= 0.9f & storingvalue.Aghori_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;
                 }
             }
             else if (enemy.gameObject.name == "SaktiAI(Clone)")
             {
-                if (storingvalue.Mitra_attack >= 0f & storingvalue.Mitra_attack < 0.5f)
+                if (storingvalue.Aghori_attack >= 0f & storingvalue.Aghori_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.5f & storingvalue.Mitra_attack < 0.6f)
+                if (storingvalue.Aghori_attack >= 0.5f & storingvalue.Aghori_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.6f & storingvalue.Mitra_attack < 0.7f)
+                if (storingvalue.Aghori_attack >= 0.6f & storingvalue.Aghori_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum -= 0.00037f;
                 }
-                if (storingvalue.Mitra_attack >= 0.7f & storingvalue.Mitra_attack < 0.8f)
+                if (storingvalue.Aghori_attack >= 0.7f & storingvalue.Aghori_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.8f & storingvalue.Mitra_attack < 0.9f)
+                if (storingvalue.Aghori_attack >= 0.8f & storingvalue.Aghori_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum -= 0.00035f;
                 }
-                if (storingvalue.Mitra_attack >= 0.9f & storingvalue.Mitra_attack <= 1.5f)
+                if (storingvalue.Aghori_attack >= 0.9f & storingvalue.Aghori_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;
                 }
             }
             else if (enemy.gameObject.name == "AkahimeAI(Clone)")
             {
-                if (storingvalue.Mitra_attack >= 0f & storingvalue.Mitra_attack < 0.5f)
+                if (storingvalue.Aghori_attack >= 0f & storingvalue.Aghori_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.5f & storingvalue.Mitra_attack < 0.6f)
+                if (storingvalue.Aghori_attack >= 0.5f & storingvalue.Aghori_attack < 0.6f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.6f & storingvalue.Mitra_attack < 0.7f)
+                if (storingvalue.Aghori_attack >= 0.6f & storingvalue.Aghori_attack < 0.7f)
                 {
                     AiHealth.AiHealthnum -= 0.00037f;
                 }
-                if (storingvalue.Mitra_attack >= 0.7f & storingvalue.Mitra_attack < 0.8f)
+                if (storingvalue.Aghori_attack >= 0.7f & storingvalue.Aghori_attack < 0.8f)
                 {
                     AiHealth.AiHealthnum -= 0.00034f;
                 }
-                if (storingvalue.Mitra_attack >= 0.8f & storingvalue.Mitra_attack < 0.9f)
+                if (storingvalue.Aghori_attack >= 0.8f & storingvalue.Aghori_attack < 0.9f)
                 {
                     AiHealth.AiHealthnum -= 0.00035f;
                 }
-                if (storingvalue.Mitra_attack >= 0.9f & storingvalue.Mitra_attack <= 1.5f)
+                if (storingvalue.Aghori_attack >= 0.9f & storingvalue.Aghori_attack <= 1.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;
                 }

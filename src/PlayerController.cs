@@ -35,9 +35,9 @@ public partial class PlayerController : MonoBehaviour {
 		else
 			playerblockhold = false;
 
-		// counterforhiteffect is cleared only while the state named idle, in lower case, is
-		// current; the sound latch further down checks for a state named Idle.
-		if (animcontrolanimator.GetCurrentAnimatorStateInfo(0).IsName("idle"))
+		// counterforhiteffect is cleared while the Idle state is current, as is the sound latch
+		// further down.
+		if (animcontrolanimator.GetCurrentAnimatorStateInfo(0).IsName("Idle"))
 		{
 			counterforhiteffect = 0;
 		}

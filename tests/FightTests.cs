@@ -1,6 +1,7 @@
 // The fight in level2, played through the example host from the fighter and opponent pickers.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -8,14 +9,15 @@ using Xunit;
 public class FightTests
 {
     /// <summary>Picks the fighter <paramref name="next"/> places after Mitra and the opponent
-    /// tapped in levelselection, then waits for level2 to load.</summary>
+    /// tapped in levelselection (commands split by "; "), then waits for level2 to load. The
+    /// <paramref name="saved"/> values are set after the first start has saved its defaults.</summary>
     static Play ToLevel2(int next = 0, string tap = "tap 400 250", Action saved = null)
     {
-        var play = new Play();
+        var play = new Play("frames 1");
         saved?.Invoke();
         play.Do(MenuTests.ToCharacterselection);
         for (int i = 0; i < next; i++) play.Do("click nextcharacter", "frames 1");
-        play.Do("click gotolevelselection", "frames 2", tap, "frames 1");
+        play.Do("click gotolevelselection", "frames 2").Do(tap.Split("; ")).Do("frames 1");
         return play.Until(() => play.Scene == "level2");
     }
 
@@ -96,6 +98,26 @@ public class FightTests
         }
         // Mitra at attack 0.6 takes 0.0025 a frame off Mitra and 0.0005 off Orc.
         Assert.Equal(5f, Damage("tap 400 250", 0) / Damage("tap 1150 250", 3), 2);
+
+        // The chest, belly and mouth strikes in turn, by the fighter at next with its attack saved.
+        float[] Strikes(int next, string tap, string stat, float attack)
+        {
+            var play = Fight(next, tap, () => { PlayerPrefs.SetInt("levelunlockednum", 15); PlayerPrefs.SetFloat(stat, attack); });
+            return new[] { "attack1", "attack1", "attack2" }.Select(a =>
+            {
+                float before = AiHealth.AiHealthnum;
+                play.Do("click " + a, "frames 40");
+                return before - AiHealth.AiHealthnum;
+            }).ToArray();
+        }
+        // Ninjuto at 0.5 is in one band only: each strike takes off Mitra what it takes at 0.4.
+        float[] low = Strikes(2, "tap 400 250", "Ninjuto_attack", 0.4f), upgraded = Strikes(2, "tap 400 250", "Ninjuto_attack", 0.5f);
+        for (int i = 0; i < 3; i++) Assert.Equal(low[i], upgraded[i], 6);
+        // Aghori's strikes on Jaya follow Aghori's own attack: 0.00034 a frame at 0.5, 0.00039 at 0.9.
+        low = Strikes(5, "click nextbutton; frames 1; tap 400 250", "Aghori_attack", 0.5f);
+        Assert.True(Play.Shown("JayaAI(Clone)"));
+        upgraded = Strikes(5, "click nextbutton; frames 1; tap 400 250", "Aghori_attack", 0.9f);
+        for (int i = 0; i < 3; i++) Assert.True(low[i] > 0 && upgraded[i] > low[i], $"{i}: {low[i]} {upgraded[i]}");
     }
 
     [Fact]
