@@ -61,14 +61,14 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Mitra_attack;
                 healthbar.fillAmount = storingvalue.Mitra_health;
                 defencebar.fillAmount = storingvalue.Mitra_defence;
-                for (int v = 0; v < characternamescene.Length; v++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (v == 0)
+                    if (i == 0)
                     {
-                        characternamescene[v].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else{
-                        characternamescene[v].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -134,15 +134,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Ninjuto_attack;
                 healthbar.fillAmount = storingvalue.Ninjuto_health;
                 defencebar.fillAmount = storingvalue.Ninjuto_defence;
-                for (int w = 0; w < characternamescene.Length; w++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (w == 1)
+                    if (i == 1)
                     {
-                        characternamescene[w].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[w].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -171,15 +171,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Guepadra_attack;
                 healthbar.fillAmount = storingvalue.Guepadra_health;
                 defencebar.fillAmount = storingvalue.Guepadra_defence;
-                for (int x = 0; x < characternamescene.Length; x++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (x == 7)
+                    if (i == 7)
                     {
-                        characternamescene[x].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[x].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -208,15 +208,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.katya_attack;
                 healthbar.fillAmount = storingvalue.katya_health;
                 defencebar.fillAmount = storingvalue.katya_defence;
-                for (int y = 0; y < characternamescene.Length; y++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (y == 6)
+                    if (i == 6)
                     {
-                        characternamescene[y].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[y].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -245,15 +245,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Aghori_attack;
                 healthbar.fillAmount = storingvalue.Aghori_health;
                 defencebar.fillAmount = storingvalue.Aghori_defence;
-                for (int z = 0; z < characternamescene.Length; z++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (z == 11)
+                    if (i == 11)
                     {
-                        characternamescene[z].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[z].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -291,15 +291,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Akshya_attack;
                 healthbar.fillAmount = storingvalue.Akshya_health;
                 defencebar.fillAmount = storingvalue.Akshya_defence;
-                for (int @as = 0; @as < characternamescene.Length; @as++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (@as == 3)
+                    if (i == 3)
                     {
-                        characternamescene[@as].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[@as].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -336,15 +336,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Orc_attack;
                 healthbar.fillAmount = storingvalue.Orc_health;
                 defencebar.fillAmount = storingvalue.Orc_defence;
-                for (int by = 0; by < characternamescene.Length; by++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (by == 5)
+                    if (i == 5)
                     {
-                        characternamescene[by].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[by].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -381,15 +381,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.BalckAkshya_attack;
                 healthbar.fillAmount = storingvalue.BalckAkshya_health;
                 defencebar.fillAmount = storingvalue.BalckAkshya_defence;
-                for (int @do = 0; @do < characternamescene.Length; @do++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (@do == 9)
+                    if (i == 9)
                     {
-                        characternamescene[@do].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[@do].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -426,15 +426,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Jitantak_attack;
                 healthbar.fillAmount = storingvalue.Jitantak_health;
                 defencebar.fillAmount = storingvalue.Jitantak_defence;
-                for (int fr = 0; fr < characternamescene.Length; fr++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (fr == 10)
+                    if (i == 10)
                     {
-                        characternamescene[fr].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[fr].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -471,15 +471,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Durja_attack;
                 healthbar.fillAmount = storingvalue.Durja_health;
                 defencebar.fillAmount = storingvalue.Durja_defence;
-                for (int fs = 0; fs < characternamescene.Length; fs++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (fs == 4)
+                    if (i == 4)
                     {
-                        characternamescene[fs].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[fs].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -516,15 +516,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.GrennOrc_attack;
                 healthbar.fillAmount = storingvalue.GrennOrc_health;
                 defencebar.fillAmount = storingvalue.GrennOrc_defence;
-                for (int ft = 0; ft < characternamescene.Length; ft++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if(ft == 8)
+                    if(i == 8)
                     {
-                        characternamescene[ft].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[ft].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -561,15 +561,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.kumbhakarna_attack;
                 healthbar.fillAmount = storingvalue.kumbhakarna_health;
                 defencebar.fillAmount = storingvalue.kumbhakarna_defence;
-                for (int fu = 0; fu < characternamescene.Length; fu++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (fu == 12)
+                    if (i == 12)
                     {
-                        characternamescene[fu].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[fu].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -606,15 +606,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.mahishasur_attack;
                 healthbar.fillAmount = storingvalue.mahishasur_health;
                 defencebar.fillAmount = storingvalue.mahishasur_defence;
-                for (int fv = 0; fv < characternamescene.Length; fv++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (fv == 13)
+                    if (i == 13)
                     {
-                        characternamescene[fv].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[fv].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -651,15 +651,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Om_attack;
                 healthbar.fillAmount = storingvalue.Om_health;
                 defencebar.fillAmount = storingvalue.Om_defence;
-                for (int fw = 0; fw < characternamescene.Length; fw++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (fw == 14)
+                    if (i == 14)
                     {
-                        characternamescene[fw].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[fw].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -696,15 +696,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Jaya_attack;
                 healthbar.fillAmount = storingvalue.Jaya_health;
                 defencebar.fillAmount = storingvalue.Jaya_defence;
-                for (int fx = 0; fx < characternamescene.Length; fx++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (fx == 15)
+                    if (i == 15)
                     {
-                        characternamescene[fx].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[fx].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -741,15 +741,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Sakti_attack;
                 healthbar.fillAmount = storingvalue.Sakti_health;
                 defencebar.fillAmount = storingvalue.Sakti_defence;
-                for (int fy = 0; fy < characternamescene.Length; fy++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (fy == 16)
+                    if (i == 16)
                     {
-                        characternamescene[fy].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[fy].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
@@ -786,15 +786,15 @@ public class characterselection : MonoBehaviour
                 attackbar.fillAmount = storingvalue.Akahime_attack;
                 healthbar.fillAmount = storingvalue.Akahime_health;
                 defencebar.fillAmount = storingvalue.Akahime_defence;
-                for (int fz = 0; fz < characternamescene.Length; fz++)
+                for (int i = 0; i < characternamescene.Length; i++)
                 {
-                    if (fz == 17)
+                    if (i == 17)
                     {
-                        characternamescene[fz].SetActive(true);
+                        characternamescene[i].SetActive(true);
                     }
                     else
                     {
-                        characternamescene[fz].SetActive(false);
+                        characternamescene[i].SetActive(false);
                     }
                 }
                 break;
