@@ -23,10 +23,10 @@ public partial class PlayerController : MonoBehaviour {
 		// Written every frame so the device screen never dims or sleeps during a fight; Unity
 		// keeps the value once it is set, so each repeat only writes the same value again.
 		Screen.sleepTimeout = SleepTimeout.NeverSleep;
-		// Scratch values for the two attack alternations. Each is assigned before it is read and
-		// is used only inside the block for a pressed attack, so nothing is carried from one frame
-		// to the next.
-		int tempranschestchange, tempranmouthchange;
+		// The strike each attack button picks on this frame: 1 for chest or mouth, 2 for belly or
+		// left abs. Each is assigned before it is read and is used only inside the block for a
+		// pressed attack, so nothing is carried from one frame to the next.
+		int chestorbellystrike, mouthorabsstrike;
 		// playerblockhold mirrors whether layer 0 is in the block or blockHit state on this frame.
 		// It is recomputed every frame, so it becomes false on the first frame the Animator leaves
 		// both states.
@@ -520,19 +520,19 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				// The value 1 marks the mouth strike and is set back to 0 at once, so the test for
-				// 2 below cannot also pass in the same call.
-				if(tempranmouthchange==1)
+				// The value 1 marks the mouth strike and is set back to 0 once used; only 2 passes
+				// the test below.
+				if(mouthorabsstrike==1)
                 {
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
                 }
                 else
                 {
@@ -542,10 +542,10 @@ public partial class PlayerController : MonoBehaviour {
                 }
 
 				// Reached only when the toggle landed on false, which assigned 2 above.
-				if(tempranmouthchange == 2)
+				if(mouthorabsstrike == 2)
                 {
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
                 }
 				
@@ -562,27 +562,27 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
 				// The values 1 and 2 only carry the toggle result across the next two tests and
 				// are set back to 0 after use.
-				if(tempranschestchange == 1)
+				if(chestorbellystrike == 1)
                 {
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
                 }
                 else
                 {
 					ischestattack = false;
                 }
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -1004,17 +1004,17 @@ public partial class PlayerController : MonoBehaviour {
 				// pick depends on every earlier press of either button.
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
@@ -1022,10 +1022,10 @@ public partial class PlayerController : MonoBehaviour {
 				}
 
 				// A 2 here means the toggle landed on false, which selects the left-abs strike.
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -1039,26 +1039,26 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
 				// The belly pick is the only way isbellyattack becomes true.
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -1466,28 +1466,28 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				// Resetting to 0 right after the mouth pick keeps the abs test from also passing.
-				if (tempranmouthchange == 1)
+				// 1 is the mouth pick and 2 the abs pick, so only one of the two tests passes.
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -1500,27 +1500,27 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
 				// Example: with rangechange true before the press, the flip gives false, so the
 				// value is 2 and belly is chosen.
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -1919,18 +1919,18 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
 				// 1 means mouth.
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
@@ -1938,10 +1938,10 @@ public partial class PlayerController : MonoBehaviour {
 				}
 
 				// 2 means left abs.
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -1954,27 +1954,27 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
 				// 1 means chest.
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
 				// 2 means belly.
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -2376,18 +2376,18 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
 				// Mouth strike pick.
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
@@ -2395,10 +2395,10 @@ public partial class PlayerController : MonoBehaviour {
 				}
 
 				// Left-abs pick.
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -2412,27 +2412,27 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
 				// Chest pick.
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
 				// Belly pick.
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -2827,27 +2827,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -2861,25 +2861,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -3271,27 +3271,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -3305,25 +3305,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -3714,27 +3714,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -3748,25 +3748,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -4156,27 +4156,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -4190,25 +4190,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -4602,27 +4602,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -4636,25 +4636,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -5054,27 +5054,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -5088,25 +5088,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -5498,27 +5498,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -5532,25 +5532,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -5942,27 +5942,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -5976,25 +5976,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -6392,27 +6392,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -6426,25 +6426,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -6836,27 +6836,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -6870,25 +6870,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
@@ -7281,27 +7281,27 @@ public partial class PlayerController : MonoBehaviour {
 				rangechange = !rangechange;
 				if (rangechange == true)
 				{
-					tempranmouthchange = 1;
+					mouthorabsstrike = 1;
 				}
 				else
 				{
-					tempranmouthchange = 2;
+					mouthorabsstrike = 2;
 				}
 
-				if (tempranmouthchange == 1)
+				if (mouthorabsstrike == 1)
 				{
 					ismouthattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 				}
 				else
 				{
 					ismouthattack = false;
 				}
 
-				if (tempranmouthchange == 2)
+				if (mouthorabsstrike == 2)
 				{
 					isabsattack = true;
-					tempranmouthchange = 0;
+					mouthorabsstrike = 0;
 
 				}
 
@@ -7315,25 +7315,25 @@ public partial class PlayerController : MonoBehaviour {
 
 				if (rangechange == true)
 				{
-					tempranschestchange = 1;
+					chestorbellystrike = 1;
 				}
 				else
 				{
-					tempranschestchange = 2;
+					chestorbellystrike = 2;
 				}
-				if (tempranschestchange == 1)
+				if (chestorbellystrike == 1)
 				{
 					ischestattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 				else
 				{
 					ischestattack = false;
 				}
-				if (tempranschestchange == 2)
+				if (chestorbellystrike == 2)
 				{
 					isbellyattack = true;
-					tempranschestchange = 0;
+					chestorbellystrike = 0;
 				}
 
 			}
