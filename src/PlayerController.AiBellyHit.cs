@@ -26,7 +26,7 @@ public partial class PlayerController : MonoBehaviour
         yield return new WaitForSeconds(0.1f);
         // A zero-second wait adds no seconds of its own. The lag before the hit reaction comes
         // from the 0.1 s above plus the 0.05 s below, 0.15 s in total.
-        yield return new WaitForSeconds(00f);
+        yield return new WaitForSeconds(0f);
         // The animation parameter and the health change both follow this wait with no yield
         // between them. Changing this value moves both together, and the damage lands in the same
         // frame the hit reaction is requested.

@@ -29,11 +29,11 @@ public partial class PlayerController : MonoBehaviour
         // lasts 0.2 real seconds, and at 0 the coroutine stays here and takes no health until time
         // resumes.
         yield return new WaitForSeconds(0.1f);
-        // 1f/20f evaluates to 0.05, which brings the pause before the hit pose to 0.15 seconds.
+        // The 0.05 seconds bring the pause before the hit pose to 0.15 seconds.
         // Each wait resumes on the first frame after its time has passed, so at 60 frames per
         // second the two waits together span roughly nine to ten frames rather than exactly 0.15
         // seconds.
-        yield return new WaitForSeconds(1f/20f);
+        yield return new WaitForSeconds(0.05f);
         // hitpara is raised to 4 before any health is touched. The whole table below runs in this
         // same frame with no yield, so the pose and the deduction appear together. The value stays
         // at 4 until the reset at the end.
@@ -4247,7 +4247,7 @@ public partial class PlayerController : MonoBehaviour
         // The 0.01-second wait resumes on the first frame after it passes, so at 60 frames per
         // second hitpara holds 4 for about one frame after the deduction. With a time scale of 0
         // the coroutine stays here and hitpara stays at 4.
-        yield return new WaitForSeconds(1f / 100f);
+        yield return new WaitForSeconds(0.01f);
         // Returning hitpara to 0 means the next run's assignment of 4 is again a change of value.
         // If this run is stopped before this line, hitpara remains at 4.
         aianimcontrol.SetInteger("hitpara", 0);

@@ -178,7 +178,7 @@ public partial class PlayerController : MonoBehaviour {
 			}
 			else if (enemy.gameObject.name == "GuepadraAI(Clone)")
 			{
-				// The integer literal 4 is promoted to float, so the gap is 4.0 at depth 3.
+				// Guepadra opponent: gap 4 at depth 3.
 				transform.localPosition = new Vector3((GameObject.FindGameObjectWithTag("enemy").transform.localPosition.x) - 4, 0, 3f);
 					
 				

@@ -52,7 +52,7 @@ public class levelselection : MonoBehaviour
     {
         // Keeps the screen from dimming while the picker is open. It is reapplied on every GUI
         // event.
-        Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
 
         // The Escape key, which is also the Android back button, returns to the character
         // selection loading scene.
