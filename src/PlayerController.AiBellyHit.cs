@@ -1468,8 +1468,7 @@ public partial class PlayerController : MonoBehaviour
 
             else if (enemy.gameObject.name == "SaktiAI(Clone)")
             {
-                // SaktiAI repeats OmAI's table as well. The blank line inside the block does not
-                // change the logic.
+                // SaktiAI repeats OmAI's table as well.
                 if (storingvalue.Jitantak_attack >= 0.0f && storingvalue.Jitantak_attack < 0.5f)
                 {
                     AiHealth.AiHealthnum -= 0.00039f;

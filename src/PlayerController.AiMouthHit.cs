@@ -16,7 +16,7 @@ using UnityEngine.UI;
 public partial class PlayerController : MonoBehaviour
  {
      /// <summary>
-     /// Takes no arguments and returns no value; all of its effect goes through the Animator
+     /// Runs only through StartCoroutine; all of its effect goes through the Animator
      /// parameter, the health number and the waits between them. Each start is an independent run.
      /// Two runs started close together each subtract their own damage, and whichever finishes
      /// first sets hitpara back to 0 while the other may still be waiting.

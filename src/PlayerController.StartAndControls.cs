@@ -1,6 +1,6 @@
 /*
- * The fields Update reads, Start, the touch-control handlers that set the input flags, and the
- * three coroutines Update starts: LAbsattack (the left-abs strike's reaction and damage),
+ * The fields Update reads, Start, the touch-control handlers that set the input flags, and
+ * three of the coroutines Update starts: LAbsattack (the left-abs strike's reaction and damage),
  * Aiblockhit (the enemy's reaction to a blocked strike) and attac1sound (a strike's effect and
  * sound).
  */
@@ -19,7 +19,7 @@ public partial class PlayerController : MonoBehaviour {
 	private int counterforcamerashake, count, counter, counterforhitsound, counterforhiteffect, aiblockhitcounter, switchcounter;
 	private float counterattack, timerfortruefalse;
 	private bool rangechange, ismouthattack, ischestattack, isbellyattack, isabsattack, isplayeridle, isplayerattacking;
-	// Input flags, set by the touch-control handlers below.
+	// Input flags, set by the touch-control handlers below; nothing sets isblockhit.
 	private bool isAttack1, isAttack2, isplayerblock, isblockhit;
 	private GameObject enemyhitpoint1, enemyhitpoint2;
 

@@ -14,8 +14,8 @@ public partial class PlayerController : MonoBehaviour {
 
 	/// <summary>
 	/// Everything here works from the layer 0 state the Animator reports on this frame. Input flags
-	/// such as isAttack1, isAttack2, isplayerblock and isblockhit are read here and cleared once
-	/// they have been acted on. Only one character branch runs: the one whose name matches this
+	/// such as isAttack1, isAttack2 and isblockhit are read here and cleared once they have been
+	/// acted on; isplayerblock is read here and cleared by blockup. Only one character branch runs: the one whose name matches this
 	/// object's name exactly.
 	/// </summary>
 	void Update () {
@@ -112,8 +112,7 @@ public partial class PlayerController : MonoBehaviour {
 
 
 		// count copies counterforcamerashake before this frame's hit checks can raise it, so count
-		// holds the previous frame's value. Any code that reads count sees a new hit one frame
-		// after counterforcamerashake does.
+		// holds the previous frame's value. Nothing reads count.
 		count = counterforcamerashake;
 
 		//********USER NINJUTO************
@@ -201,7 +200,7 @@ public partial class PlayerController : MonoBehaviour {
 			}
 			else if (enemy.gameObject.name == "MahishasurAI(Clone)")
 			{
-				// Mahishasur has the widest gap in this branch, 5.6.
+				// Mahishasur: gap 5.6 at depth 3.
 				transform.localPosition = new Vector3((GameObject.FindGameObjectWithTag("enemy").transform.localPosition.x) - 5.6f, 0, 3f);
 					
 				
@@ -260,7 +259,7 @@ public partial class PlayerController : MonoBehaviour {
                 }
 				// Hit-reaction states on the player's own Animator raise counterforcamerashake
 				// from 0 to 1. Only the first hit frame changes it, and nothing in this method
-				// lowers it again, so it stays at 1 until other code clears it.
+				// lowers it again, nor does any other code, so it stays at 1.
 				if (animcontrolanimator.GetCurrentAnimatorStateInfo(0).IsName("Chest_Hit") == true)
 				{
 					// Because of the test for 0, later frames of the same hit state leave the
@@ -2496,8 +2495,8 @@ public partial class PlayerController : MonoBehaviour {
 		}
 		else if (this.gameObject.name == "AkshraUser(Clone)" || this.gameObject.name == "AkshraBlackUser(Clone)")
 		{
-			// Branch for the AkshraUser and AkshraBlackUser clones. Depth 2 is used for every
-			// opponent up to Jitantak, and depth 3 after that.
+			// Branch for the AkshraUser and AkshraBlackUser clones. Depth 2.3 is used against Mitra,
+			// 2 for the other opponents up to Jitantak, and depth 3 after that.
 			if (enemy.gameObject.name == "MitraAI(Clone)")
 			{
 				// Against Mitra: gap 5.4 at depth 2.3. Example: an enemy at x 7 puts the player at

@@ -54,7 +54,7 @@ public class StartTimer : MonoBehaviour
         }
         else if (startTimer < 0)
         {
-            // Stays true from then on, since no shown code raises startTimer again.
+            // Set on every call from here on: only Awake raises startTimer again.
             fightStart = true;
         }
     }
