@@ -9,10 +9,6 @@ namespace ChartboostSDK
 	/// </summary>
 	public enum CBClickError
 	{
-		/// <summary>
-		/// Values count from 0 in declaration order, so UriInvalid is 0 and Internal is 3.
-		/// Inserting a member renumbers the ones after it.
-		/// </summary>
 		UriInvalid,
 		UriUnrecognized,
 		/// This error happens when the link is not clickable. That means the user did not confirm they were 13 or older
