@@ -36,11 +36,7 @@ public class FightTests
         for (int i = 0; i < 200 && !AiHealth.isenemydied; i++) play.Do("click attack1", "frames 15", "click attack2", "frames 15");
     }
 
-    static Play Lost(Action saved = null)
-    {
-        var play = Fight(saved: saved);
-        return play.Until(() => Gamemanager.reviveoptioncome);
-    }
+    static Play Lost(Action saved = null) => Fight(saved: saved).Until(() => Gamemanager.reviveoptioncome);
 
     static Action Stones(int white, int blue, int yellow) => () =>
     {

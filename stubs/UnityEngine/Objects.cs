@@ -14,8 +14,6 @@ namespace UnityEngine
         public static T Instantiate<T>(T original) where T : Object => (original as GameObject).Clone() as T;
 
         public static void Destroy(Object obj, float t = 0f) => Engine.DestroyAfter((GameObject)obj, t);
-
-        public override string ToString() => name;
     }
 
     public class GameObject : Object
@@ -134,7 +132,7 @@ namespace UnityEngine
         public Vector3 position
         {
             get => parent == null ? localPosition : parent.position + localPosition;
-            set => localPosition = parent == null ? value : value + parent.position * -1f;
+            set => localPosition = parent == null ? value : value - parent.position;
         }
     }
 }
