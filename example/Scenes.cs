@@ -171,7 +171,7 @@ public static class Scenes
             .When("blockhit", true, "blockHit", "block").State("blockHit", "", 0.3f, "block");
         foreach (string strike in strikes) controller.State(strike, "playerattack", 0.5f, "Idle");
         foreach (string hit in hits) controller.State(hit, "", 0.3f, "Idle");
-        fighter.GetComponent<Animator>().controller = controller;
+        fighter.GetComponent<Animator>().runtimeAnimatorController = controller;
         var player = fighter.AddComponent<PlayerController>();
         Set(player, "playerattackprefab", HitEffect("playerhiteffect"));
         Set(player, "playerpuncheffect", fighter.AddComponent<AudioSource>());
@@ -195,7 +195,7 @@ public static class Scenes
         controller.When("blockhold", true, "block", "idle").When("blockhold", false, "idle", "block")
             .When("blockholdhit", true, "blockhit", "block").State("blockhit", "", 0.2f, "block");
         foreach (string hit in new[] { "Mouth_Hit", "Chest_Hit", "BellyHit" }) controller.State(hit, "", 0.3f, "idle");
-        fighter.GetComponent<Animator>().controller = controller;
+        fighter.GetComponent<Animator>().runtimeAnimatorController = controller;
         var ai = fighter.AddComponent<EnemyAI>();
         Set(ai, "enemyAIattackprefab", HitEffect("enemyhiteffect"));
         Set(ai, "enemyAIattackprefab1", HitEffect("enemyhiteffect1"));

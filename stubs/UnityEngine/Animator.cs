@@ -45,19 +45,19 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
-        public AnimatorController controller;
+        public AnimatorController runtimeAnimatorController;
         Dictionary<string, object> parameters = new Dictionary<string, object>();
         string state;
         float timeInState;
 
-        public string CurrentState => state ?? controller?.defaultState ?? "";
+        public string CurrentState => state ?? runtimeAnimatorController?.defaultState ?? "";
 
         public void SetBool(string name, bool value) => parameters[name] = value;
         public void SetInteger(string name, int value) => parameters[name] = value;
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
         {
-            string tag = controller != null && controller.states.TryGetValue(CurrentState, out var s) ? s.tag : "";
+            string tag = runtimeAnimatorController != null && runtimeAnimatorController.states.TryGetValue(CurrentState, out var s) ? s.tag : "";
             return new AnimatorStateInfo(CurrentState, tag);
         }
 
@@ -67,17 +67,17 @@ namespace UnityEngine
         /// else the state's own exit once its length has run.</summary>
         internal void Advance(float deltaTime)
         {
-            if (controller == null) return;
+            if (runtimeAnimatorController == null) return;
             timeInState += deltaTime;
             string current = CurrentState;
-            foreach (var t in controller.transitions)
+            foreach (var t in runtimeAnimatorController.transitions)
                 if ((t.from.Length == 0 || System.Array.IndexOf(t.from, current) >= 0) && t.to != current
                     && parameters.TryGetValue(t.parameter, out object v) && v.Equals(t.value))
                 {
                     Go(t.to);
                     return;
                 }
-            if (controller.states.TryGetValue(current, out var s) && s.next != null && timeInState >= s.length)
+            if (runtimeAnimatorController.states.TryGetValue(current, out var s) && s.next != null && timeInState >= s.length)
                 Go(s.next);
         }
 
