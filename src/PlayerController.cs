@@ -15,8 +15,8 @@ public partial class PlayerController : MonoBehaviour {
 	/// <summary>
 	/// Everything here works from the layer 0 state the Animator reports on this frame. Input flags
 	/// such as isAttack1, isAttack2 and isblockhit are read here and cleared once they have been
-	/// acted on; isplayerblock is read here and cleared by blockup. Only one character branch runs: the one whose name matches this
-	/// object's name exactly.
+	/// acted on; isplayerblock is read here and cleared by blockup. Only one character branch
+	/// runs: the one whose name matches this object's name exactly.
 	/// </summary>
 	void Update () {
 
